@@ -32,13 +32,19 @@ namespace NEWPMSlib.Tests
             Assert.Equal(0, status.ServiceStatus);
         }
 
+        /// <summary>Saves one filled record through insert and reads it back by its MsgId with read.</summary>
+        void AssertStored<TWcf, TEntity>(Func<TWcf, ServiceResultStatus> insert, string name, Func<NEWPMSContainer, string, List<TEntity>> read) where TWcf : new()
+        {
+            var record = Record<TWcf>(token, token);
+            AssertSucceeded(insert(record), name);
+            using (var db = new NEWPMSContainer())
+                Values.AssertEqual(record, Assert.Single(read(db, token)));
+        }
+
         [Fact]
         public void InsSalesHeaderStoresEveryField()
         {
-            var record = Record<WcfMELDEMEX_SalesHeader>(token, token);
-            AssertSucceeded(func.insSalesHeader(record), "insSalesHeader");
-            using (var db = new NEWPMSContainer())
-                Values.AssertEqual(record, Assert.Single(db.MELDEMEX_SalesHeader.Where(e => e.MsgId == record.MsgId).ToList()));
+            AssertStored<WcfMELDEMEX_SalesHeader, MELDEMEX_SalesHeader>(func.insSalesHeader, "insSalesHeader", (db, id) => db.MELDEMEX_SalesHeader.Where(e => e.MsgId == id).ToList());
         }
 
         [Fact]
@@ -58,37 +64,25 @@ namespace NEWPMSlib.Tests
         [Fact]
         public void InsTaxStoresEveryField()
         {
-            var record = Record<WcfMELDEMEX_Tax>(token, token);
-            AssertSucceeded(func.insTax(record), "insTax");
-            using (var db = new NEWPMSContainer())
-                Values.AssertEqual(record, Assert.Single(db.MELDEMEX_Tax.Where(e => e.MsgId == record.MsgId).ToList()));
+            AssertStored<WcfMELDEMEX_Tax, MELDEMEX_Tax>(func.insTax, "insTax", (db, id) => db.MELDEMEX_Tax.Where(e => e.MsgId == id).ToList());
         }
 
         [Fact]
         public void InsPaymentStoresEveryField()
         {
-            var record = Record<WcfMELDEMEX_Payment>(token, token);
-            AssertSucceeded(func.insPayment(record), "insPayment");
-            using (var db = new NEWPMSContainer())
-                Values.AssertEqual(record, Assert.Single(db.MELDEMEX_Payment.Where(e => e.MsgId == record.MsgId).ToList()));
+            AssertStored<WcfMELDEMEX_Payment, MELDEMEX_Payment>(func.insPayment, "insPayment", (db, id) => db.MELDEMEX_Payment.Where(e => e.MsgId == id).ToList());
         }
 
         [Fact]
         public void InsTransactionHeaderStoresEveryField()
         {
-            var record = Record<WcfMELDEMEX_TransactionHeader>(token, token);
-            AssertSucceeded(func.insTransactionHeader(record), "insTransactionHeader");
-            using (var db = new NEWPMSContainer())
-                Values.AssertEqual(record, Assert.Single(db.MELDEMEX_TransactionHeader.Where(e => e.MsgId == record.MsgId).ToList()));
+            AssertStored<WcfMELDEMEX_TransactionHeader, MELDEMEX_TransactionHeader>(func.insTransactionHeader, "insTransactionHeader", (db, id) => db.MELDEMEX_TransactionHeader.Where(e => e.MsgId == id).ToList());
         }
 
         [Fact]
         public void InsCompanyStoresEveryField()
         {
-            var record = Record<WcfMELDEMEX_Company>(token, token);
-            AssertSucceeded(func.insCompany(record), "insCompany");
-            using (var db = new NEWPMSContainer())
-                Values.AssertEqual(record, Assert.Single(db.MELDEMEX_Company.Where(e => e.MsgId == record.MsgId).ToList()));
+            AssertStored<WcfMELDEMEX_Company, MELDEMEX_Company>(func.insCompany, "insCompany", (db, id) => db.MELDEMEX_Company.Where(e => e.MsgId == id).ToList());
         }
 
         [Fact]
