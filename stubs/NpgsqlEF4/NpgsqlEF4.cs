@@ -13,7 +13,7 @@ namespace NpgsqlEF4
     using Npgsql;
 
     /// <summary>
-    /// Registered under system.data/DbProviderFactories; passes Create… to Npgsql and serves the
+    /// Registered under system.data/DbProviderFactories; creates Npgsql connections and serves the
     /// DbProviderServices to Entity Framework.
     /// </summary>
     public sealed class NpgsqlEF4Factory : DbProviderFactory, IServiceProvider
@@ -29,12 +29,6 @@ namespace NpgsqlEF4
         }
 
         public override DbConnection CreateConnection() { return NpgsqlFactory.Instance.CreateConnection(); }
-
-        public override DbCommand CreateCommand() { return NpgsqlFactory.Instance.CreateCommand(); }
-
-        public override DbParameter CreateParameter() { return NpgsqlFactory.Instance.CreateParameter(); }
-
-        public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return NpgsqlFactory.Instance.CreateConnectionStringBuilder(); }
 
         public object GetService(Type serviceType)
         {
@@ -104,8 +98,6 @@ namespace NpgsqlEF4
                     return "@" + AddParameter(command, "p" + command.Parameters.Count, ((DbConstantExpression)expression).Value, expression.ResultType);
                 case DbExpressionKind.Null:
                     return "@" + AddParameter(command, "p" + command.Parameters.Count, DBNull.Value, expression.ResultType);
-                case DbExpressionKind.Scan:
-                    return "SELECT * FROM " + Table(((DbScanExpression)expression).Target);
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
@@ -123,8 +115,7 @@ namespace NpgsqlEF4
             DbParameter parameter = command.CreateParameter();
             parameter.ParameterName = name;
             parameter.Value = value;
-            PrimitiveTypeKind kind = ((PrimitiveType)type.EdmType).PrimitiveTypeKind;
-            parameter.DbType = kind == PrimitiveTypeKind.DateTime ? DbType.DateTime : kind == PrimitiveTypeKind.Int32 ? DbType.Int32 : DbType.String;
+            parameter.DbType = ((PrimitiveType)type.EdmType).PrimitiveTypeKind == PrimitiveTypeKind.DateTime ? DbType.DateTime : DbType.String;
             command.Parameters.Add(parameter);
             return name;
         }

@@ -157,7 +157,7 @@ namespace NEWPMSlib.Tests
             using (var db = new NEWPMSContainer())
             {
                 db.AddToLineNotify(new LineNotify() { access_token = token, authorize_code = "code", Client_ID = "client", CREATE_ID = "me", CREATE_DT = created });
-                db.AddToLINE_pos(new LINE_pos() { MsgId = token, Client_ID = "client", Code = "c", CodeName = "name", REMARK = "r", CREATE_ID = "me", CREATE_DT = created });
+                db.AddToLINE_pos(new LINE_pos() { MsgId = token, Client_ID = "client", Code = "c", CodeName = "name", CREATE_ID = "me", CREATE_DT = created });
                 db.AddTovPOS_storedat(new vPOS_storedat() { MsgId = token, NO_STORE = "0101", NM_STORE = "store", KEY_TEXT = "key" });
                 db.SaveChanges();
             }
@@ -169,6 +169,7 @@ namespace NEWPMSlib.Tests
                 var pos = db.LINE_pos.ToList().Single(e => e.MsgId == token);
                 Assert.Equal(created, pos.CREATE_DT);
                 Assert.Equal("name", pos.CodeName);
+                Assert.Null(pos.REMARK);
                 Assert.Equal("store", db.vPOS_storedat.ToList().Single(e => e.MsgId == token).NM_STORE);
             }
         }
