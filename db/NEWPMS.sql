@@ -230,11 +230,13 @@ $$ LANGUAGE plpgsql;
 CREATE FUNCTION "MELDEMEX_qryTransactionDatalog"("MsgId" text, "Token" text, "TransactionNo" text,
     "CompanyCode" text, "StoreCode" text, "TerminalNo" text, "SystemDateTime" text, "TransFile" text,
     "TransDateTime" text, "TransStatus" text, "TransResult" text) RETURNS integer AS $$
-    SELECT count(*)::integer FROM "MELDEMEX_TransactionDatalog" l
+BEGIN
+    RETURN (SELECT count(*) FROM "MELDEMEX_TransactionDatalog" l
     WHERE ($1 IS NULL OR l."MsgId" = $1) AND ($2 IS NULL OR l."Token" = $2)
       AND ($3 IS NULL OR l."TransactionNo" = $3) AND ($4 IS NULL OR l."CompanyCode" = $4)
       AND ($5 IS NULL OR l."StoreCode" = $5) AND ($6 IS NULL OR l."TerminalNo" = $6)
       AND ($7 IS NULL OR l."SystemDateTime" = $7) AND ($8 IS NULL OR l."TransFile" = $8)
       AND ($9 IS NULL OR l."TransDateTime" = $9) AND ($10 IS NULL OR l."TransStatus" = $10)
-      AND ($11 IS NULL OR l."TransResult" = $11);
-$$ LANGUAGE sql;
+      AND ($11 IS NULL OR l."TransResult" = $11));
+END
+$$ LANGUAGE plpgsql;
