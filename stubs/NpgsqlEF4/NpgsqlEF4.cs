@@ -60,7 +60,7 @@ namespace NpgsqlEF4
             else if (commandTree is DbFunctionCommandTree)
             {
                 EdmFunction function = ((DbFunctionCommandTree)commandTree).EdmFunction;
-                command.CommandText = "SELECT * FROM " + Quote(Meta(function, "Schema") ?? "public") + "." + Quote(function.Name)
+                command.CommandText = "SELECT * FROM " + Qualified(function, function.Name)
                     + "(" + string.Join(", ", function.Parameters.Select(p => "@" + p.Name)) + ")";
             }
             else if (commandTree is DbQueryCommandTree)
@@ -95,9 +95,9 @@ namespace NpgsqlEF4
                 case DbExpressionKind.ParameterReference:
                     return "@" + ((DbParameterReferenceExpression)expression).ParameterName;
                 case DbExpressionKind.Constant:
-                    return "@" + AddParameter(command, "p" + command.Parameters.Count, ((DbConstantExpression)expression).Value, expression.ResultType);
                 case DbExpressionKind.Null:
-                    return "@" + AddParameter(command, "p" + command.Parameters.Count, DBNull.Value, expression.ResultType);
+                    object value = expression is DbConstantExpression ? ((DbConstantExpression)expression).Value : DBNull.Value;
+                    return "@" + AddParameter(command, "p" + command.Parameters.Count, value, expression.ResultType);
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
@@ -122,7 +122,13 @@ namespace NpgsqlEF4
 
         static string Table(EntitySetBase set)
         {
-            return Quote(Meta(set, "Schema") ?? "public") + "." + Quote(Meta(set, "Table") ?? set.Name);
+            return Qualified(set, Meta(set, "Table") ?? set.Name);
+        }
+
+        /// <summary>The quoted name in the schema that the SSDL gives the item.</summary>
+        static string Qualified(MetadataItem item, string name)
+        {
+            return Quote(Meta(item, "Schema") ?? "public") + "." + Quote(name);
         }
 
         static string Meta(MetadataItem item, string name)
