@@ -305,30 +305,29 @@ namespace NEWPMSlib
         //delete Transantion data by token
         public int MELDEMEX_delTransactionData(string Token)
         {
-            // -1 is returned when the call fails or yields no rows, so callers cannot tell those
-            // two cases apart.
+            // -1 is returned when the call yields no rows; a failed call is thrown to the caller.
             int res = -1;
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try
                 {
                     // The stored procedure is run when the query is enumerated below, not when it
-                    // is declared, so any database error surfaces inside the foreach and is caught
-                    // there.
+                    // is declared, so any database error surfaces inside the foreach and is thrown
+                    // on to the caller.
                     var results = from r in dbx.MELDEMEX_delTransactionData(Token) select r;
                     // If several rows come back, the last row's value wins; with no rows the
                     // result stays -1.
                     foreach (var row in results)
                     {
-                        // Reading Value on a null row value throws; that is caught below, and the
-                        // method returns whatever res held before that row.
+                        // Reading Value on a null row value throws, and that is thrown on to the
+                        // caller.
                         int po = row.Value;
                         res = po;
                     }
                 }
-                catch (Exception Ex)
+                catch (Exception)
                 {
-                    Ex.ToString();
+                    throw;
                 }
                 // The return sits inside the using block, so the context is disposed after res is
                 // read.
@@ -354,9 +353,9 @@ namespace NEWPMSlib
                         res = po;
                     }
                 }
-                catch (Exception Ex)
+                catch (Exception)
                 {
-                    Ex.ToString();
+                    throw;
                 }
                 return res;
             }
@@ -372,8 +371,8 @@ namespace NEWPMSlib
             {
                 try
                 {
-                    // Enumeration below runs the procedure; a failure there leaves res at -1
-                    // unless a row was already read.
+                    // Enumeration below runs the procedure; a failure there is thrown to the
+                    // caller.
                     var results = from r in dbx.MELDEMEX_qryTransactionDatalog(log.MsgId, log.Token, log.TransactionNo, log.CompanyCode, log.StoreCode, log.TerminalNo, log.SystemDateTime, log.TransFile, log.TransDateTime, log.TransStatus, log.TransResult) select r;
                     foreach (var row in results)
                     {
@@ -381,9 +380,9 @@ namespace NEWPMSlib
                         res = po;
                     }
                 }
-                catch (Exception Ex)
+                catch (Exception)
                 {
-                    Ex.ToString();
+                    throw;
                 }
                 return res;
             }
