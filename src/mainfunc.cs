@@ -17,8 +17,8 @@ namespace NEWPMSlib
         /// Status codes written to ServiceResultStatus.ServiceStatus: 0 means the record was saved
         /// and 1 means an exception was caught.
         /// </summary>
-        int COSNT_SUCCEED=0;
-        int COSNT_FAILURE=1;
+        int CONST_SUCCEED=0;
+        int CONST_FAILURE=1;
 
         /// <summary>
         /// Copies a sales header field by field into a new entity and saves it. A null argument
@@ -28,7 +28,7 @@ namespace NEWPMSlib
         {
             // The result starts as success and is only switched to failure in the catch, so any
             // path that finishes the try reports success.
-            ServiceResultStatus recoder=new ServiceResultStatus(){ ServiceName="insSalesHeader",ServiceMessage="", ServiceStatus=COSNT_SUCCEED};
+            ServiceResultStatus status=new ServiceResultStatus(){ ServiceName="insSalesHeader",ServiceMessage="", ServiceStatus=CONST_SUCCEED};
              // The context is disposed when the call ends, so nothing is shared between calls and
              // each call commits on its own.
              using (NEWPMSContainer dbx = new NEWPMSContainer())
@@ -74,11 +74,11 @@ namespace NEWPMSlib
                 {
                     // The full exception text, including the stack trace, is returned to the
                     // caller in ServiceMessage.
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
             }
-            return recoder;
+            return status;
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace NEWPMSlib
         /// </summary>
         public ServiceResultStatus insLineItem(List<WcfMELDEMEX_LineItem> inData)
         {
-            ServiceResultStatus recoder = new ServiceResultStatus() { ServiceName = "insLineItem", ServiceMessage = "", ServiceStatus = COSNT_SUCCEED };
+            ServiceResultStatus status = new ServiceResultStatus() { ServiceName = "insLineItem", ServiceMessage = "", ServiceStatus = CONST_SUCCEED };
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try
@@ -159,12 +159,12 @@ namespace NEWPMSlib
                 }
                 catch (Exception ex)
                 {
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
 
             }
-            return recoder;
+            return status;
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace NEWPMSlib
         /// </summary>
         public ServiceResultStatus insTax(WcfMELDEMEX_Tax inData)
         {
-            ServiceResultStatus recoder = new ServiceResultStatus() { ServiceName = "insTax", ServiceMessage = "", ServiceStatus = COSNT_SUCCEED };
+            ServiceResultStatus status = new ServiceResultStatus() { ServiceName = "insTax", ServiceMessage = "", ServiceStatus = CONST_SUCCEED };
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try {
@@ -190,11 +190,11 @@ namespace NEWPMSlib
                 }
                 catch (Exception ex)
                 {
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
             }
-            return recoder;
+            return status;
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace NEWPMSlib
         /// </summary>
         public ServiceResultStatus insPayment(WcfMELDEMEX_Payment inData)
         {
-            ServiceResultStatus recoder = new ServiceResultStatus() { ServiceName = "insPayment", ServiceMessage = "", ServiceStatus = COSNT_SUCCEED };
+            ServiceResultStatus status = new ServiceResultStatus() { ServiceName = "insPayment", ServiceMessage = "", ServiceStatus = CONST_SUCCEED };
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try {
@@ -230,11 +230,11 @@ namespace NEWPMSlib
                 }
                 catch (Exception ex)
                 {
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
             }
-            return recoder;
+            return status;
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace NEWPMSlib
         /// </summary>
         public ServiceResultStatus insTransactionHeader(WcfMELDEMEX_TransactionHeader inData)
         {
-            ServiceResultStatus recoder = new ServiceResultStatus() { ServiceName = "insTransactionHeader", ServiceMessage = "", ServiceStatus = COSNT_SUCCEED };
+            ServiceResultStatus status = new ServiceResultStatus() { ServiceName = "insTransactionHeader", ServiceMessage = "", ServiceStatus = CONST_SUCCEED };
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try {
@@ -268,11 +268,11 @@ namespace NEWPMSlib
                 }
                 catch (Exception ex)
                 {
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
             }
-            return recoder;
+            return status;
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace NEWPMSlib
         /// </summary>
         public ServiceResultStatus insCompany(WcfMELDEMEX_Company inData)
         {
-            ServiceResultStatus recoder = new ServiceResultStatus() { ServiceName = "insCompany", ServiceMessage = "", ServiceStatus = COSNT_SUCCEED };
+            ServiceResultStatus status = new ServiceResultStatus() { ServiceName = "insCompany", ServiceMessage = "", ServiceStatus = CONST_SUCCEED };
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
                 try {
@@ -294,11 +294,11 @@ namespace NEWPMSlib
                 }
                 catch (Exception ex)
                 {
-                    recoder.ServiceMessage = ex.ToString();
-                    recoder.ServiceStatus = COSNT_FAILURE;
+                    status.ServiceMessage = ex.ToString();
+                    status.ServiceStatus = CONST_FAILURE;
                 }
             }
-            return recoder;
+            return status;
         }
 
 
