@@ -3,7 +3,6 @@ namespace NEWPMSlib
     using System;
     using System.Collections.Generic;
     using webapilib;
-    using System.Data.SqlClient;
     using System.Linq;
 
     /// <summary>
@@ -92,11 +91,9 @@ namespace NEWPMSlib
             {
                 try
                 {
-                    int i;
-                    i=0;
                     // An empty list saves nothing and reports success; a null list throws inside
                     // the try and is reported as a failure.
-                    while (i < inData.Count)
+                    for (int i = 0; i < inData.Count; i++)
                     {
                         MELDEMEX_LineItem entity = new MELDEMEX_LineItem();
                         entity.MsgId = inData[i].MsgId;
@@ -151,10 +148,10 @@ namespace NEWPMSlib
                         entity.ItemTranType = inData[i].ItemTranType;
                         entity.ItemType = inData[i].ItemType;
                         dbx.AddToMELDEMEX_LineItem(entity);
-     // Each line item is saved on its own, so if a later item fails, the items before it stay
-     // stored and the result still reports failure with that item's error.
-     dbx.SaveChanges();
-                        i++;
+                        // Each line item is saved on its own, so if a later item fails, the items
+                        // before it stay stored and the result still reports failure with that
+                        // item's error.
+                        dbx.SaveChanges();
                     }
                 }
                 catch (Exception ex)
@@ -302,32 +299,24 @@ namespace NEWPMSlib
         }
 
 
-        //delete Transantion data by token
+        //delete Transaction data by token
         public int MELDEMEX_delTransactionData(string Token)
         {
             // -1 is returned when the call yields no rows; a failed call is thrown to the caller.
             int res = -1;
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
-                try
+                // The stored procedure is run when the query is enumerated below, not when it
+                // is declared, so any database error surfaces inside the foreach and is thrown
+                // on to the caller.
+                var results = from r in dbx.MELDEMEX_delTransactionData(Token) select r;
+                // If several rows come back, the last row's value wins; with no rows the
+                // result stays -1.
+                foreach (var row in results)
                 {
-                    // The stored procedure is run when the query is enumerated below, not when it
-                    // is declared, so any database error surfaces inside the foreach and is thrown
-                    // on to the caller.
-                    var results = from r in dbx.MELDEMEX_delTransactionData(Token) select r;
-                    // If several rows come back, the last row's value wins; with no rows the
-                    // result stays -1.
-                    foreach (var row in results)
-                    {
-                        // Reading Value on a null row value throws, and that is thrown on to the
-                        // caller.
-                        int po = row.Value;
-                        res = po;
-                    }
-                }
-                catch (Exception)
-                {
-                    throw;
+                    // Reading Value on a null row value throws, and that is thrown on to the
+                    // caller.
+                    res = row.Value;
                 }
                 // The return sits inside the using block, so the context is disposed after res is
                 // read.
@@ -336,26 +325,18 @@ namespace NEWPMSlib
         }
         
 
-        //insert the Transantion status data
+        //insert the Transaction status data
         public int MELDEMEX_insTransactionDatalog(WcfMELDEMEX_TransactionDatalog log)
         {
             int res = -1;
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
-                try
+                // The arguments are passed in the order the procedure takes them, so
+                // reordering them would shift values into the wrong parameters.
+                var results = from r in dbx.MELDEMEX_insTransactionDatalog(log.MsgId, log.Token, log.TransactionNo, log.CompanyCode, log.StoreCode, log.TerminalNo, log.SystemDateTime, log.TransFile, log.TransDateTime, log.TransStatus, log.TransResult) select r;
+                foreach (var row in results)
                 {
-                    // The arguments are passed in the order the procedure takes them, so
-                    // reordering them would shift values into the wrong parameters.
-                    var results = from r in dbx.MELDEMEX_insTransactionDatalog(log.MsgId, log.Token, log.TransactionNo, log.CompanyCode, log.StoreCode, log.TerminalNo, log.SystemDateTime, log.TransFile, log.TransDateTime, log.TransStatus, log.TransResult) select r;
-                    foreach (var row in results)
-                    {
-                        int po = row.Value;
-                        res = po;
-                    }
-                }
-                catch (Exception)
-                {
-                    throw;
+                    res = row.Value;
                 }
                 return res;
             }
@@ -363,26 +344,18 @@ namespace NEWPMSlib
 
 
 
-        //query the Transantion status data
+        //query the Transaction status data
         public int MELDEMEX_qryTransactionDatalog(WcfMELDEMEX_TransactionDatalog log)
         {
             int res = -1;
             using (NEWPMSContainer dbx = new NEWPMSContainer())
             {
-                try
+                // Enumeration below runs the procedure; a failure there is thrown to the
+                // caller.
+                var results = from r in dbx.MELDEMEX_qryTransactionDatalog(log.MsgId, log.Token, log.TransactionNo, log.CompanyCode, log.StoreCode, log.TerminalNo, log.SystemDateTime, log.TransFile, log.TransDateTime, log.TransStatus, log.TransResult) select r;
+                foreach (var row in results)
                 {
-                    // Enumeration below runs the procedure; a failure there is thrown to the
-                    // caller.
-                    var results = from r in dbx.MELDEMEX_qryTransactionDatalog(log.MsgId, log.Token, log.TransactionNo, log.CompanyCode, log.StoreCode, log.TerminalNo, log.SystemDateTime, log.TransFile, log.TransDateTime, log.TransStatus, log.TransResult) select r;
-                    foreach (var row in results)
-                    {
-                        int po = row.Value;
-                        res = po;
-                    }
-                }
-                catch (Exception)
-                {
-                    throw;
+                    res = row.Value;
                 }
                 return res;
             }
