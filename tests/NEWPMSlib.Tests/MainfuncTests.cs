@@ -6,7 +6,7 @@ namespace NEWPMSlib.Tests
     using webapilib;
     using Xunit;
 
-    /// <summary>Every job of mainfunc and NEWPMSContainer against the store that db/start.sh runs.</summary>
+    /// <summary>Each method of mainfunc and each entity set of NEWPMSContainer, against the store that db/start.sh runs.</summary>
     public class MainfuncTests
     {
         static MainfuncTests()
